@@ -6,69 +6,6 @@ using System.Drawing;
 
 namespace LorbeZa
 {
-    //Base Class for User Controls on the ZENRAVAN Configuration Screen
-    public abstract class PICControl
-    {
-        //the pic bitfield location from zero based bit 7 to zero bit 0
-        //registers are bytes so we only need 8 bit locations
-        //note that in DataSheets the MSB is the high order bit, but is the leftmost character
-        //in a string.  We don't need to worry about this because at the time of this writing,
-        //all of these control registers are 8 bits.  If we needed to know the actual
-        //integer value of the control we would need to incorporate this idea of orientation
-        public int BitLocation = 0;
-
-        //the size of the bitfield, the control registers that we are concerned with are all
-        //unisigned 8 bit integers.  The LSB is at bit location 0
-        public int BitSize = 1;
-
-        //the control datatype being manipulated
-        public virtual int ControlValue
-        {
-            get
-            {
-                // Shifts the field value into place, e.g. BitValue 2 at BitLocation 4 gives 0x20.
-                return (BitValue << BitLocation);
-            }
-        }
-
-        //the mask for this control, if the bit is larger than one, then this mask is necessary
-        public virtual int MaskValue
-        {
-            get
-            {
-                // Covers BitSize bits starting at BitLocation, e.g. size 2 at location 3 gives
-                // 0b11000 = 0x18.
-                return (((1 << BitSize) - 1) << BitLocation);
-            }
-        }
-        public virtual void SetFromRegister(int RegValue)
-        {
-            // The masked value stays shifted, so subclasses see the field in place rather than as
-            // 0..n; Bubble and its kin only test for zero or nonzero.
-            SetControl(RegValue & MaskValue);
-        }
-        public int BitValue = 0;
-
-        //this is a contsructor
-        public PICControl(int Location, int Size)
-        {
-            BitLocation = Location;
-            BitSize = Size;
-        }
-
-        //here is another constructor
-        public PICControl(int Location)
-        {
-            BitLocation = Location;
-            BitSize = 1;
-        }
-
-        public PICControl()
-        { }
-
-        //do any required steps if the value of the control changes
-        public abstract void SetControl(int Value);
-    }
     //general base class for a control based on a picturebox
     //which is a repainted bubble, a low line, neither, or both (high line and a bubble)
     public class Bubble : PICControl
@@ -137,8 +74,7 @@ namespace LorbeZa
             pbLine.Visible = false;
             pbOpen.Visible = false;
 
-            // Any value other than 0 or 1 falls to the line state, which includes a shifted value
-            // from SetFromRegister.
+            // Any value other than 0 or 1 falls to the line state.
             switch (Value)
             {
                 case 0:
@@ -272,8 +208,7 @@ namespace LorbeZa
                     break;
                 default:
                     pbOpen.Visible = false;
-                    // SetFromRegister passes the masked, shifted value, so any set bit takes this
-                    // branch.
+                    // SetFromRegister passes the field as 0..n, so a set bit takes this branch.
                     if (Inverted) { pbBubble.Visible = true; }
                     else { pbLine.Visible = true; }
                     SetLineValue();
@@ -496,8 +431,7 @@ namespace LorbeZa
         public override void SetControl(int Value)
         {
             BitValue = Value;
-            // Only a value of exactly 1 checks the box; a shifted value at a higher bit location
-            // leaves it unchecked.
+            // SetFromRegister passes the field as 0 or 1, so a set bit checks the box.
             chkControl.Checked = BitValue == 1;
         }
     }
