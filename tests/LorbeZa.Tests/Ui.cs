@@ -1,0 +1,89 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using LorbeZa;
+using Xunit;
+
+// The windows share static state (the time boxes, PxPOFST, the clock), so tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace LorbeZa.Tests
+{
+    /// <summary>
+    /// Acts on the windows as a user would: clicks, typing with Enter, and reading the register
+    /// list that the main window's timer refreshes.
+    /// </summary>
+    static class Ui
+    {
+        public static void Raise(Control C, string Method, EventArgs E)
+        {
+            C.GetType().GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { E.GetType() }, null)
+                .Invoke(C, new object[] { E });
+        }
+
+        public static void Click(Control C)
+        {
+            Raise(C, "OnClick", EventArgs.Empty);
+            Raise(C, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+        }
+
+        /// <summary>
+        /// Clicks the one visible picture of a stacked group, as the user sees it.
+        /// </summary>
+        public static void ClickShown(params PictureBox[] Stack)
+        {
+            Click(Array.Find(Stack, P => P.Visible));
+        }
+
+        public static void Type(TextBox T, string Text)
+        {
+            T.Text = Text;
+            Raise(T, "OnKeyPress", new KeyPressEventArgs('\r'));
+        }
+
+        public static T Field<T>(object Owner, string Name)
+        {
+            return (T)Owner.GetType().GetField(Name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Owner);
+        }
+
+        /// <summary>
+        /// The hex text that the register list shows for one register, after a timer tick.
+        /// </summary>
+        public static string Reg(frmLorbeZa F, string Name)
+        {
+            TextBox List = Field<TextBox>(F, "txtRegisters");
+            DateTime Until = DateTime.Now.AddMilliseconds(300);
+            while (DateTime.Now < Until) { Application.DoEvents(); Thread.Sleep(10); }
+            foreach (string Line in List.Lines)
+                if (Line.StartsWith(Name + " ")) return Line.Substring(14);
+            return null;
+        }
+
+        /// <summary>
+        /// Runs Action, answers the MessageBox it opens with Answer, and returns the box's text;
+        /// null when no box opened.
+        /// </summary>
+        public static string MessageBoxOf(Action Action, DialogResult Answer = DialogResult.OK)
+        {
+            string Shown = null;
+            System.Windows.Forms.Timer T = new System.Windows.Forms.Timer();
+            T.Interval = 50;
+            T.Tick += delegate
+            {
+                foreach (Form Box in Application.OpenForms)
+                {
+                    if (Box.GetType().Name != "MessageBoxForm") continue;
+                    Shown = Field<string>(Box, "msgbox_text");
+                    Box.DialogResult = Answer;
+                    Box.Close();
+                    return;
+                }
+            };
+            T.Start();
+            try { Action(); }
+            finally { T.Dispose(); }
+            return Shown;
+        }
+    }
+}
