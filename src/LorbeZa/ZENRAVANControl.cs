@@ -209,8 +209,8 @@ namespace LorbeZa
                 default:
                     pbOpen.Visible = false;
                     // SetFromRegister passes the field as 0..n, so a set bit takes this branch.
-                    if (Inverted) { pbBubble.Visible = true; }
-                    else { pbLine.Visible = true; }
+                    if (Inverted) { pbLine.Visible = false; pbBubble.Visible = true; }
+                    else { if (pbBubble != null) { pbBubble.Visible = false; } pbLine.Visible = true; }
                     SetLineValue();
                     break;
             }
@@ -279,6 +279,12 @@ namespace LorbeZa
             base.pbLine_Click(sender, e);
             _SC.Inverted = true;
             showPSMCIN();
+        }
+        public override void SetControl(int Value)
+        {
+            base.SetControl(Value);
+            // Loaded before the switch's own register, so the switch then shows the matching state.
+            _SC.Inverted = BitValue == 1;
         }
         private void showPSMCIN()
         {

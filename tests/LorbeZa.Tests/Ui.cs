@@ -1,6 +1,5 @@
 using System;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using LorbeZa;
 using Xunit;
@@ -16,6 +15,16 @@ namespace LorbeZa.Tests
     /// </summary>
     static class Ui
     {
+        /// <summary>
+        /// Disposes the main window and the pop-ups it created.
+        /// </summary>
+        public static void Close(frmLorbeZa F)
+        {
+            foreach (FieldInfo I in typeof(frmLorbeZa).GetFields())
+                if (typeof(Form).IsAssignableFrom(I.FieldType)) ((Form)I.GetValue(F)).Dispose();
+            F.Dispose();
+        }
+
         public static void Raise(Control C, string Method, EventArgs E)
         {
             C.GetType().GetMethod(Method, BindingFlags.Instance | BindingFlags.NonPublic, null, new[] { E.GetType() }, null)
@@ -48,14 +57,14 @@ namespace LorbeZa.Tests
         }
 
         /// <summary>
-        /// The hex text that the register list shows for one register, after a timer tick.
+        /// The hex text that the main window's register list shows for one register, after the
+        /// list's timer has ticked.
         /// </summary>
         public static string Reg(frmLorbeZa F, string Name)
         {
-            TextBox List = Field<TextBox>(F, "txtRegisters");
-            DateTime Until = DateTime.Now.AddMilliseconds(300);
-            while (DateTime.Now < Until) { Application.DoEvents(); Thread.Sleep(10); }
-            foreach (string Line in List.Lines)
+            typeof(frmLorbeZa).GetMethod("tmrRegisters_Tick", BindingFlags.Instance | BindingFlags.NonPublic)
+                .Invoke(F, new object[] { null, EventArgs.Empty });
+            foreach (string Line in Field<TextBox>(F, "txtRegisters").Lines)
                 if (Line.StartsWith(Name + " ")) return Line.Substring(14);
             return null;
         }
@@ -84,6 +93,27 @@ namespace LorbeZa.Tests
             try { Action(); }
             finally { T.Dispose(); }
             return Shown;
+        }
+    }
+}
+
+namespace LorbeZa.Tests
+{
+    /// <summary>
+    /// Each test gets a new main window, as the program starts one.
+    /// </summary>
+    public abstract class WindowTest : IDisposable
+    {
+        protected frmLorbeZa F = new frmLorbeZa();
+
+        public void Dispose()
+        {
+            Ui.Close(F);
+        }
+
+        protected string Reg(string Name)
+        {
+            return Ui.Reg(F, "ZENRAVAN1" + Name);
         }
     }
 }
