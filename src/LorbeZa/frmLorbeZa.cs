@@ -374,9 +374,11 @@ namespace LorbeZa
             File.WriteAllLines(FileName, Lines);
         }
 
-        private void btnPeriod_Click(object sender, EventArgs e) { Period.Show(); }
-        private void btnRising_Click(object sender, EventArgs e) { RisingEvent.Show(); }
-        private void btnFalling_Click(object sender, EventArgs e) { FallingEvent.Show(); }
+        // The async indicators read which pictures are visible, which only holds while their
+        // window is shown, so they are brought up to date on showing.
+        private void btnPeriod_Click(object sender, EventArgs e) { Period.Show(); Period.AsyncOutputUpdate(); }
+        private void btnRising_Click(object sender, EventArgs e) { RisingEvent.Show(); RisingEvent.AsyncOutputUpdate(); }
+        private void btnFalling_Click(object sender, EventArgs e) { FallingEvent.Show(); FallingEvent.AsyncOutputUpdate(); }
         private void btnBlanking_Click(object sender, EventArgs e) { Blanking.Show(); }
         private void btnFFA_Click(object sender, EventArgs e) { FFA.Show(); }
         private void btnModulation_Click(object sender, EventArgs e) { Modulation.Show(); }

@@ -45,7 +45,11 @@ namespace LorbeZa.Tests
             Ui.Click(F.chkLD);
             Comments.Text = "two";
 
+            // Loaded behind a hidden window, the async indicator follows once the window is shown.
+            F.Period.Hide();
             F.cbModule.SelectedIndex = 0;
+            Ui.Click(Ui.Field<Button>(F, "btnPeriod"));
+            Assert.True(F.Period.pbAsync_on.Visible);
             Assert.Equal("H'80'", Ui.Reg(F, "ZENRAVAN1CON"));
             Assert.Equal("H'9F'", Ui.Reg(F, "ZENRAVAN1PRL"));
             Assert.Equal("10.000", Ui.Field<TextBox>(F.Period, "txtPeriodTime").Text);
