@@ -75,14 +75,14 @@ namespace LorbeZa
 
             if (rbTimeSel.Checked)
             {
-                OnTime_us = Double.Parse(((TextBox)sender).Text.ToString());
+                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out OnTime_us)) { UpdateText(); return; }
                 Compute_Time_us();
                 // Duty cycle uses the on time without the rising-edge offset.
                 DutyCycle_pct = (OnTime_us / frmPeriod.tbTime.Time_us) * 100.0;
             }
             else
             {
-                DutyCycle_pct = Double.Parse(((TextBox)sender).Text.ToString());
+                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out DutyCycle_pct)) { UpdateText(); return; }
                 OnTime_us = (DutyCycle_pct / 100.0) * frmPeriod.tbTime.Time_us;
                 Compute_Time_us();
             }
@@ -147,9 +147,9 @@ namespace LorbeZa
             else
             {  // percentage checks
                 if (count_dbl < 1.0) count_dbl = 0.0;
-                // In percent mode the count is compared with the period's count rather than 65535,
-                // so the falling edge cannot land past the period.
-                if (count_dbl > frmPeriod.tbTime.BitValue)
+                // In percent mode the count may not pass the period's cycles, its count plus one and
+                // at most 65535, so the falling edge cannot land past the period.
+                if (count_dbl > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
                 {
                     double max_pct = 100.0;
                     MessageBox.Show("Percentage is too high. Maximum percentage is " + max_pct + " %");

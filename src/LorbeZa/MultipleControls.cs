@@ -82,7 +82,7 @@ namespace LorbeZa
 		}
 		public void Replace(string S)
 		{
-			// A "Reserved" name hides the label's picture group, any other name shows it again.
+			// A "Reserved" name hides the channel under its picture group, any other name uncovers it.
 			if (S=="Reserved") _Labels.ElementAt(Index).Hidden=true;
 			else _Labels.ElementAt(Index).Hidden=false;
 			_Labels.ElementAt(Index).LabelBox.Text=S;

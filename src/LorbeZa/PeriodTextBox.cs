@@ -49,13 +49,14 @@ namespace LorbeZa {
 
         public override void ConvertText(Object sender) {
             if (rbTimeSel.Checked) {                                    // Period
-                Time_us = double.Parse(((TextBox)sender).Text.ToString());
+                if (!double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
                 // Period in us and frequency in MHz are reciprocals; the frequency box shows kHz,
                 // so entries are divided by 1000.
                 Freq_mhz = 1 / Time_us;
             }
             else {                                                      // Frequency
-                Freq_mhz = double.Parse(((TextBox)sender).Text.ToString()) / 1000;
+                if (!double.TryParse(((TextBox)sender).Text.ToString(), out Freq_mhz)) { UpdateText(); return; }
+                Freq_mhz = Freq_mhz / 1000;
                 Time_us = 1 / Freq_mhz;
             }
             ComputeCount();

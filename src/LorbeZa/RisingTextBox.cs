@@ -52,14 +52,14 @@ namespace LorbeZa
         {
             if (rbTimeSel.Checked == true)
             {
-                Time_us = Double.Parse(((TextBox)sender).Text.ToString());
+                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
                 // Keeps the percentage in step with the typed time so a later switch to delay mode
                 // shows a matching value.
                 Delay_pct = Time_us / frmPeriod.tbTime.Time_us * 100;
             }
             else
             {
-                Delay_pct = Double.Parse(((TextBox)sender).Text.ToString());
+                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out Delay_pct)) { UpdateText(); return; }
                 Time_us = frmPeriod.tbTime.Time_us * Delay_pct / 100;
             }
 
@@ -106,8 +106,9 @@ namespace LorbeZa
                 {
                     returnValue = 0;
                 }
-                // In delay mode the count may not exceed the period count, which is 100 percent.
-                if (returnValue > frmPeriod.tbTime.BitValue)
+                // In delay mode the count may not exceed the period's cycles, its count plus one,
+                // which is 100 percent.
+                if (returnValue > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
                 {
                     double newPercentage = 100;
                     MessageBox.Show("Percentage is too high. Maximum percentage is " + newPercentage

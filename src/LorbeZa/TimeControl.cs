@@ -69,8 +69,8 @@ namespace LorbeZa {
         }
 
         public virtual void ConvertText(Object sender) {
-            // Non-numeric text makes double.Parse throw; it is not caught here.
-            Time_us = double.Parse(((TextBox)sender).Text.ToString());
+            // Text that is not a number leaves the count as it is and shows its time again.
+            if (!double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
             ComputeCount();
             UpdateText();
         }

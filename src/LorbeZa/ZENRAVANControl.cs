@@ -117,11 +117,11 @@ namespace LorbeZa
             // 3 and line stores 2.
             switch (Value)
             {
-                case 2:
+                case 3:
                     pbBubble.Visible = true;
                     SetBubbleValue();
                     break;
-                case 3:
+                case 2:
                     pbLine.Visible = true;
                     SetLineValue();
                     break;

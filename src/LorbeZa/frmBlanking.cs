@@ -35,6 +35,7 @@ namespace LorbeZa
         }
         private void frmBlanking_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close and hiding keeps this instance and its control values alive for
             // the rest of the program to read; without it the form would be disposed.
             e.Cancel = true;

@@ -15,6 +15,7 @@ namespace LorbeZa
         /// </summary>
         public event EventHandler FrequencyChanged;
         private bool KeyPressed = false;
+        private double Source_mhz = 16;
 
         public frmClock()
         {
@@ -28,6 +29,7 @@ namespace LorbeZa
 
         private void frmClock_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps this instance and its selections alive, so the form can
             // be shown again with its state intact.
             e.Cancel = true;
@@ -67,8 +69,11 @@ namespace LorbeZa
         private void UpdateFrequency()
         {
             KeyPressed = false;
-            // Non-numeric text makes double.Parse throw, as in the time boxes.
-            zenravan_frequency = double.Parse(txtClock.Text) / (1 << cbCPRE.SelectedIndex);
+            // Text that is not a number gives back the last source clock.
+            double Typed;
+            if (double.TryParse(txtClock.Text, out Typed)) Source_mhz = Typed;
+            else txtClock.Text = Source_mhz.ToString();
+            zenravan_frequency = Source_mhz / (1 << cbCPRE.SelectedIndex);
             if (FrequencyChanged != null) FrequencyChanged(this, EventArgs.Empty);
         }
     }

@@ -25,7 +25,9 @@ namespace LorbeZa
 
         private void frmFFA_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing only hides the window, so the form and its selection survive for reuse.
+            if (e.CloseReason != CloseReason.UserClosing) return;
+            // A user's close only hides the window, so the form and its selection survive for
+            // reuse.
             e.Cancel = true;
             this.Hide();
         }

@@ -660,6 +660,7 @@ namespace LorbeZa {
         } // constructor
 
         private void frmFallingEvent_FormClosing(object sender, FormClosingEventArgs e) {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps the form and its settings alive so it can be shown again;
             // without it the owner would hold a disposed form.
             e.Cancel = true;

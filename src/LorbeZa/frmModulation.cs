@@ -136,6 +136,7 @@ namespace LorbeZa
             "Source 8",
             "Source 9",
             "Source 10",
+            "Source 11",
             "Source 12",
             "Source 13",
             "Source 14",
@@ -187,6 +188,7 @@ namespace LorbeZa
 		//instead of closing it
 		private void frmMode_FormClosing(object sender, FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			// Cancelling the close keeps the window and its selections alive; the next show reuses
 			// the same instance.
 			e.Cancel=true;

@@ -166,6 +166,7 @@ namespace LorbeZa
 
         private void frmOutput_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling keeps the form and its handles alive, so later Show calls and indicator
             // updates still work. Without it, closing would dispose the form.
             e.Cancel = true;

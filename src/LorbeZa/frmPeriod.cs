@@ -31,6 +31,7 @@ namespace LorbeZa
 
         private void frmPeriod_FormClosing(object sender, FormClosingEventArgs e)
         {
+            if (e.CloseReason != CloseReason.UserClosing) return;
             // Cancelling the close keeps this instance and its controls alive, so the form can be
             // shown again with its state intact.
             e.Cancel = true;

@@ -29,6 +29,7 @@ namespace LorbeZa
 
         private void frmRisingEvent_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
         {
+            if (e.CloseReason != System.Windows.Forms.CloseReason.UserClosing) return;
             // Cancelling the close keeps the form and its static tbTime alive, so the window can
             // be shown again.
             e.Cancel = true;

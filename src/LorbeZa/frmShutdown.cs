@@ -531,6 +531,7 @@ namespace LorbeZa
 
 		private void frmShutdown_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
+			if (e.CloseReason != CloseReason.UserClosing) return;
 			// Cancelling the close keeps this form and its controls alive, so the public labels
 			// and pictures stay usable and Show can bring it back; without it, closing would
 			// dispose the form.

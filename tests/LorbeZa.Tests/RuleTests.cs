@@ -25,6 +25,37 @@ namespace LorbeZa.Tests
         }
 
         [Fact]
+        public void TextThatIsNotANumberKeepsTheCountAndShowsItAgain()
+        {
+            Ui.Type(F.txtDBR, "1");
+            Ui.Type(F.txtDBR, "abc");
+            Assert.Equal("H'10'", Reg("DBR"));
+            Assert.Equal("1.00", F.txtDBR.Text);
+            TextBox Period = Ui.Field<TextBox>(F.Period, "txtPeriodTime");
+            Ui.Type(Period, "10");
+            Ui.Type(Period, "");
+            Assert.Equal("H'9F'", Reg("PRL"));
+            Assert.Equal("10.000", Period.Text);
+            TextBox Rising = Ui.Field<TextBox>(F.RisingEvent, "txtTime");
+            F.RisingEvent.rbPercent.Checked = true;
+            Ui.Type(Rising, "50");
+            Ui.Type(Rising, "half");
+            Assert.Equal("H'50'", Reg("PHL"));
+            Assert.Equal("50.000", Rising.Text);
+            TextBox Falling = Ui.Field<TextBox>(F.FallingEvent, "txtTime");
+            Ui.Type(Falling, "2");
+            Ui.Type(Falling, "2us");
+            Assert.Equal("H'70'", Reg("DCL"));
+            Assert.Equal("2.000", Falling.Text);
+
+            // The clock keeps its source, and the prescaler still divides it.
+            Ui.Type(F.Clock.txtClock, "fast");
+            Assert.Equal("16", F.Clock.txtClock.Text);
+            F.Clock.cbCPRE.SelectedIndex = 1;
+            Assert.Equal(8, frmClock.zenravan_frequency);
+        }
+
+        [Fact]
         public void PeriodCountsRoundToNearestAndRefuseTooLowAFrequency()
         {
             TextBox Time = Ui.Field<TextBox>(F.Period, "txtPeriodTime");
@@ -101,6 +132,17 @@ namespace LorbeZa.Tests
             PicRegister Prs = F.Registers.Find(R => R.Name == "PRS");
             Prs.Value = 0x81;
             Assert.Equal(0x81, Prs.Value);
+
+            // A modulation field loads back in the state it was saved in: 3 the bubble, 2 the line.
+            ModulationControl Mod = new ModulationControl(new PictureBox(), new PictureBox(), new PictureBox(), 6);
+            PicRegister Mdl = new PicRegister("MDL");
+            Mdl.Add(Mod);
+            Mdl.Value = 0xC0;
+            Assert.Equal(0xC0, Mdl.Value);
+            Assert.True(Mod.pbBubble.Visible);
+            Mdl.Value = 0x80;
+            Assert.Equal(0x80, Mdl.Value);
+            Assert.True(Mod.pbLine.Visible);
         }
     }
 }

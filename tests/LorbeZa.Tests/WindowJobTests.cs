@@ -228,5 +228,21 @@ namespace LorbeZa.Tests
             Assert.Equal("5.000", Period.Text);
             Assert.Equal("0.50", F.txtDBR.Text);
         }
+
+        [Fact]
+        public void PopUpsHideWhenTheUserClosesThemAndLetAnExitCloseThem()
+        {
+            foreach (Form Pop in new Form[] { F.FFA, F.Period, F.RisingEvent, F.FallingEvent, F.Blanking,
+                F.Modulation, F.Output, F.Shutdown, F.Clock })
+            {
+                Pop.Show();
+                Pop.Close();
+                Assert.False(Pop.Visible);
+                Assert.False(Pop.IsDisposed);
+                FormClosingEventArgs Exit = new FormClosingEventArgs(CloseReason.ApplicationExitCall, false);
+                Ui.Raise(Pop, "OnFormClosing", Exit);
+                Assert.False(Exit.Cancel, Pop.Text);
+            }
+        }
     }
 }
