@@ -163,6 +163,7 @@ namespace PicCommDll
 		       	PortList.Add(PortString);
 		    }
                }
+               pKey.Close();
 	    }
 
             // Always returns an array, even when it is empty, so callers can test Length without a

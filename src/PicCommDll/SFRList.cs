@@ -182,9 +182,9 @@ namespace PicCommDll
                         Addr = Addr.TrimStart("0x".ToCharArray());
 
                         UInt16 iAddr = MyStrings.HexToInt(Addr);
-                        // Dictionary.Add throws if a label is already present, so loading the same
-                        // map twice fails on the first repeat.
-                        SFRs.Add(Label, MyStrings.IntToHex(iAddr, 3));
+                        // A label already present takes the new address, so the same map can be
+                        // loaded again.
+                        SFRs[Label] = MyStrings.IntToHex(iAddr, 3);
                     }
                 }
             }

@@ -110,6 +110,14 @@ namespace PicCommDll
                     continue;
                 }
 
+                // A step before the first "[name]" has no test to go in, so the load stops.
+                if (key == "")
+                {
+                    ErrorMsg = "Load Aborted. Step before the first test name:" + sLine;
+                    sr.Close();
+                    return false;
+                }
+
                 // The operator checks run in order =, &, |, ^, +. The first character found sets
                 // the step type, so a line should hold only one.
                 if (sLine.Contains("="))  //Write

@@ -104,7 +104,7 @@ namespace ZennoNex
         public static String IntToBinary(Int32 x,  int bits)
         {
             String RetStr = "";
-            for (int i = (1 << (bits - 1)); i > 0; i >>= 1)
+            for (uint i = (1u << (bits - 1)); i > 0; i >>= 1)
             {
               if ((i & x) != 0) RetStr += '1'; else RetStr += '0';
            }
