@@ -75,14 +75,14 @@ namespace LorbeZa
 
             if (rbTimeSel.Checked)
             {
-                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out OnTime_us)) { UpdateText(); return; }
+                if (!Double.TryParse(((TextBox)sender).Text, out OnTime_us)) { UpdateText(); return; }
                 Compute_Time_us();
                 // Duty cycle uses the on time without the rising-edge offset.
                 DutyCycle_pct = (OnTime_us / frmPeriod.tbTime.Time_us) * 100.0;
             }
             else
             {
-                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out DutyCycle_pct)) { UpdateText(); return; }
+                if (!Double.TryParse(((TextBox)sender).Text, out DutyCycle_pct)) { UpdateText(); return; }
                 OnTime_us = (DutyCycle_pct / 100.0) * frmPeriod.tbTime.Time_us;
                 Compute_Time_us();
             }

@@ -49,13 +49,13 @@ namespace LorbeZa {
 
         public override void ConvertText(Object sender) {
             if (rbTimeSel.Checked) {                                    // Period
-                if (!double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
+                if (!double.TryParse(((TextBox)sender).Text, out Time_us)) { UpdateText(); return; }
                 // Period in us and frequency in MHz are reciprocals; the frequency box shows kHz,
                 // so entries are divided by 1000.
                 Freq_mhz = 1 / Time_us;
             }
             else {                                                      // Frequency
-                if (!double.TryParse(((TextBox)sender).Text.ToString(), out Freq_mhz)) { UpdateText(); return; }
+                if (!double.TryParse(((TextBox)sender).Text, out Freq_mhz)) { UpdateText(); return; }
                 Freq_mhz = Freq_mhz / 1000;
                 Time_us = 1 / Freq_mhz;
             }

@@ -52,14 +52,14 @@ namespace LorbeZa
         {
             if (rbTimeSel.Checked == true)
             {
-                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
+                if (!Double.TryParse(((TextBox)sender).Text, out Time_us)) { UpdateText(); return; }
                 // Keeps the percentage in step with the typed time so a later switch to delay mode
                 // shows a matching value.
                 Delay_pct = Time_us / frmPeriod.tbTime.Time_us * 100;
             }
             else
             {
-                if (!Double.TryParse(((TextBox)sender).Text.ToString(), out Delay_pct)) { UpdateText(); return; }
+                if (!Double.TryParse(((TextBox)sender).Text, out Delay_pct)) { UpdateText(); return; }
                 Time_us = frmPeriod.tbTime.Time_us * Delay_pct / 100;
             }
 
@@ -75,7 +75,7 @@ namespace LorbeZa
         {
             // For example, HiByte 3 and LoByte 232 give 3 * 256 + 232 = 1000 counts.
             BitValue = HiByte.BitValue * 256 + LoByte.BitValue;     // combine 8 bit periods to form 16 bit number
-            Time_us = (double)BitValue / frmClock.zenravan_frequency;
+            Time_us = BitValue / frmClock.zenravan_frequency;
             Delay_pct = Time_us / frmPeriod.tbTime.Time_us * 100;
         }
 

@@ -70,7 +70,7 @@ namespace LorbeZa {
 
         public virtual void ConvertText(Object sender) {
             // Text that is not a number leaves the count as it is and shows its time again.
-            if (!double.TryParse(((TextBox)sender).Text.ToString(), out Time_us)) { UpdateText(); return; }
+            if (!double.TryParse(((TextBox)sender).Text, out Time_us)) { UpdateText(); return; }
             ComputeCount();
             UpdateText();
         }

@@ -121,7 +121,7 @@ namespace MySerial
             char ch;
             int temp;
 
-            B[0] = (byte)C;
+            B[0] = C;
             try
             {
                 SPort.Write(B, 0, 1);

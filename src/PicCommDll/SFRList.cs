@@ -94,8 +94,8 @@ namespace PicCommDll
         public static string BitNumToSFRBitNames(string sSFR, int iBitNum) 
         {
             string Address = SFRs[sSFR];
-            string[] bitNames = (string[])(BitNames[Address]);
-            return (string)(bitNames[iBitNum]);
+            string[] bitNames = BitNames[Address];
+            return bitNames[iBitNum];
         }
 
 

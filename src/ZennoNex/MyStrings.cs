@@ -80,8 +80,8 @@ namespace ZennoNex
             TempInt = x;
             for (Count = Digits; Count > 0; Count--)
             {
-                Digit = (int)(TempInt % 16);
-                TempInt = (int)(TempInt / 16);
+                Digit = TempInt % 16;
+                TempInt = TempInt / 16;
                 if (Digit > 9)
                     c = (char)('A' + Digit - 10);
                 else
