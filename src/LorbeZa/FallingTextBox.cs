@@ -151,8 +151,7 @@ namespace LorbeZa
                 // at most 65535, so the falling edge cannot land past the period.
                 if (count_dbl > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
                 {
-                    double max_pct = 100.0;
-                    MessageBox.Show("Percentage is too high. Maximum percentage is " + max_pct + " %");
+                    MessageBox.Show("Percentage is too high. Maximum percentage is 100 %");
                     return;
                 }
             }

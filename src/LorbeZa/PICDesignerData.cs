@@ -209,14 +209,13 @@ namespace LorbeZa
         {
             get
             {
-                bool result = true;
                 foreach (PSMConfiguration P in ZENRAVANList)
                 {
                     // A single nonempty module makes the whole device nonempty; a device with no
                     // modules counts as empty.
                     if (!P.IsEmpty) return false;
                 }
-                return result;
+                return true;
             }
         }
     }

@@ -110,9 +110,7 @@ namespace LorbeZa
                 // which is 100 percent.
                 if (returnValue > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
                 {
-                    double newPercentage = 100;
-                    MessageBox.Show("Percentage is too high. Maximum percentage is " + newPercentage
-                        + " %");
+                    MessageBox.Show("Percentage is too high. Maximum percentage is 100 %");
                     return;
                 }
             }

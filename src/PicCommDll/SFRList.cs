@@ -167,11 +167,10 @@ namespace PicCommDll
                     {
                         string Label, Addr;
                         char[] separators = " ".ToCharArray();
-                        string[] lineSplit = new string [2];
 
                         sLine = sLine.Trim();
                         // The first field is the label, and the next field is its address.
-                        lineSplit = sLine.Split(separators, 2);
+                        string[] lineSplit = sLine.Split(separators, 2);
                         Label = lineSplit[0].Trim();
 
                         sLine = lineSplit[1].Trim();

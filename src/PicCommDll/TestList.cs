@@ -125,8 +125,7 @@ namespace PicCommDll
                     PicTest PT = new PicTest();
                     PT.Mode = PicTest.Modes.FileWrite;
 
-                    string[] sTemp = new string[2];
-                    sTemp = sLine.Split("=".ToCharArray());
+                    string[] sTemp = sLine.Split("=".ToCharArray());
                     PT.SFRAddr = sTemp[0];
                     PT.SFRValue = sTemp[1];
                     // A name found in the SFR table is replaced with its address. Unknown text is
@@ -143,8 +142,7 @@ namespace PicCommDll
                     PicTest PT = new PicTest();
                     PT.Mode = PicTest.Modes.FileAND;
 
-                    string[] sTemp = new string[2];
-                    sTemp = sLine.Split("&".ToCharArray());
+                    string[] sTemp = sLine.Split("&".ToCharArray());
                     PT.SFRAddr = sTemp[0];
                     PT.SFRValue = sTemp[1];
                     if (SFRList.SFRs.ContainsKey(PT.SFRAddr))
@@ -159,8 +157,7 @@ namespace PicCommDll
                     PicTest PT = new PicTest();
                     PT.Mode = PicTest.Modes.FileOR;
 
-                    string[] sTemp = new string[2];
-                    sTemp = sLine.Split("|".ToCharArray());
+                    string[] sTemp = sLine.Split("|".ToCharArray());
                     PT.SFRAddr = sTemp[0];
                     PT.SFRValue = sTemp[1];
                     if (SFRList.SFRs.ContainsKey(PT.SFRAddr))
@@ -175,8 +172,7 @@ namespace PicCommDll
                     PicTest PT = new PicTest();
                     PT.Mode = PicTest.Modes.FileXOR;
 
-                    string[] sTemp = new string[2];
-                    sTemp = sLine.Split("^".ToCharArray());
+                    string[] sTemp = sLine.Split("^".ToCharArray());
                     PT.SFRAddr = sTemp[0];
                     PT.SFRValue = sTemp[1];
                     if (SFRList.SFRs.ContainsKey(PT.SFRAddr))
@@ -191,8 +187,7 @@ namespace PicCommDll
                     PicTest PT = new PicTest();
                     PT.Mode = PicTest.Modes.FileADD;
 
-                    string[] sTemp = new string[2];
-                    sTemp = sLine.Split("+".ToCharArray());
+                    string[] sTemp = sLine.Split("+".ToCharArray());
                     PT.SFRAddr = sTemp[0];
                     PT.SFRValue = sTemp[1];
                     if (SFRList.SFRs.ContainsKey(PT.SFRAddr))
