@@ -81,42 +81,42 @@ namespace LorbeZa
 
         public override void ComputeCount()                        // given Time_us, find BitValue
         {
-            double returnValue = Time_us * frmClock.zenravan_frequency;
+            double Counts = Time_us * frmClock.zenravan_frequency;
 
             if (rbTimeSel.Checked == true)
             {
-                if (returnValue < 1)
+                if (Counts < 1)
                 {
-                    returnValue = 0;
+                    Counts = 0;
                 }
                 // 65535 is the largest count two 8-bit registers can hold; on overflow the
                 // registers keep their old values.
-                if (returnValue > 65535)
+                if (Counts > 65535)
                 {
-                    double newTime = 65535 / frmClock.zenravan_frequency;
-                    string Str1 = newTime.ToString("f03");
-                    MessageBox.Show("Event time is too long. Maximum time is " + Str1
+                    double MaxTime = 65535 / frmClock.zenravan_frequency;
+                    string MaxString = MaxTime.ToString("f03");
+                    MessageBox.Show("Event time is too long. Maximum time is " + MaxString
                         + " us");
                     return;
                 }
             }
             else
             {
-                if (returnValue < 1)
+                if (Counts < 1)
                 {
-                    returnValue = 0;
+                    Counts = 0;
                 }
                 // In delay mode the count may not exceed the period's cycles, its count plus one,
                 // which is 100 percent.
-                if (returnValue > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
+                if (Counts > Math.Min(frmPeriod.tbTime.BitValue + 1, 65535))
                 {
                     MessageBox.Show("Percentage is too high. Maximum percentage is 100 %");
                     return;
                 }
             }
             // For example, 1000 counts gives HiByte 3 and LoByte 232.
-            HiByte.BitValue = (int)returnValue / 256;       // divide into 8 bit periods and assign
-            LoByte.BitValue = (int)returnValue % 256;
+            HiByte.BitValue = (int)Counts / 256;       // divide into 8 bit periods and assign
+            LoByte.BitValue = (int)Counts % 256;
         }
     }
 }

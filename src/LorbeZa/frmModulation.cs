@@ -162,7 +162,7 @@ namespace LorbeZa
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedToolWindow;
             this.Name = "frmModulation";
             this.Text = "Modulation Control";
-            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmMode_FormClosing);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.frmModulation_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbModulation_on)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.pbModulation_off)).EndInit();
@@ -186,7 +186,7 @@ namespace LorbeZa
 
 		//force the pop-up form to stay open and hide it from view
 		//instead of closing it
-		private void frmMode_FormClosing(object sender, FormClosingEventArgs e)
+		private void frmModulation_FormClosing(object sender, FormClosingEventArgs e)
 		{
 			if (e.CloseReason != CloseReason.UserClosing) return;
 			// Cancelling the close keeps the window and its selections alive; the next show reuses

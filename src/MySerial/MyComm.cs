@@ -119,7 +119,7 @@ namespace MySerial
         {
             byte[] B = new byte[1];
             char ch;
-            int temp;
+            int EchoCount;
 
             B[0] = C;
             try
@@ -132,10 +132,10 @@ namespace MySerial
                 return false;
             }
 
-            temp = 1;
+            EchoCount = 1;
             if (SingleWire) //shortly there after character will be echoed back 
-                temp++;
-            while (temp > 0)
+                EchoCount++;
+            while (EchoCount > 0)
             {
                 if (!ReceiveChar(out ch))
                 {
@@ -147,7 +147,7 @@ namespace MySerial
                     ErrorMsg = "Echo not valid";
                     return false;
                 }
-                temp--;
+                EchoCount--;
             }
             return true;
         }

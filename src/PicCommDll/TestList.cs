@@ -420,14 +420,14 @@ namespace PicCommDll
                     if (PT1.Mode == PicTest.Modes.Repeat)
                     {
                         Script S = new Script();
-                        int iii = int.Parse(PT1.SFRValue) - 1;
+                        int RemainingRepetitions = int.Parse(PT1.SFRValue) - 1;
 
                         // i now points just past the REPEAT step, so the block copied is its body.
                         CopySubList(PTL.Tests.GetRange(i, (PTL.Tests.Count - i)), S.Tests);
 
                         // The nested run's result is ignored, so failures inside a repeat do not
                         // stop the script.
-                        ExecuteScript(SP, S, iii);
+                        ExecuteScript(SP, S, RemainingRepetitions);
                         S.Tests.Clear();
                         continue;
                     }
