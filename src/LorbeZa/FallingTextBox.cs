@@ -92,15 +92,14 @@ namespace LorbeZa
 
 
 
-        public override void ConvertCount()
-        {
         /// <summary>
         /// Convert byte count parameter to text for display as on time or duty cycle
         /// </summary>
         /// <remarks>
         ///   Ontime = BitValue / Clock, and also Duty Cycle = (OnTime / Period) * 100%
         /// </remarks>
-
+        public override void ConvertCount()
+        {
             BitValue = (HiByte.BitValue * 256) + LoByte.BitValue;
             Time_us = BitValue / frmClock.zenravan_frequency;
 
